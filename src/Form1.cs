@@ -193,9 +193,17 @@ namespace CreateTextImage
                     Graph.FillPath(SoliBrush, path);
                     Graph.DrawString(text, font, MainBrush, rectF, StrFormat);
                 }
+                Graph.Dispose();//释放绘图资源
+                path.Dispose();
+                pen.Dispose();
+                SoliBrush.Dispose();
+                MainBrush.Dispose();
+                StrFormat.Dispose();
 
+                Image oldImage = this.pictureBox_SelColor.BackgroundImage;//上一张预览图
                 this.pictureBox_SelColor.BackgroundImageLayout = ImageLayout.Stretch;
                 this.pictureBox_SelColor.BackgroundImage = image;
+                if (oldImage != null) oldImage.Dispose();//释放上一张预览图
             }
             catch
             {
@@ -245,6 +253,7 @@ namespace CreateTextImage
                 // room for the picture.
                 form2.Size = new Size(width + 8, height + 58);
                 form2.ShowDialog();
+                form2.Dispose();//关闭后释放窗口
             }
             catch
             {

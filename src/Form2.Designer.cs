@@ -17,6 +17,10 @@ namespace CreateTextImage
             {
                 components.Dispose();
             }
+            if (disposing && (pictureBox_Image.Image != null))
+            {
+                pictureBox_Image.Image.Dispose();//释放实际尺寸图片
+            }
             base.Dispose(disposing);
         }
 

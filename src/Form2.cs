@@ -45,6 +45,12 @@ namespace CreateTextImage
                 Graph.FillPath(SoliBrush, path);
                 Graph.DrawString(text, font, MainBrush, rectF, StrFormat);
             }
+            Graph.Dispose();//释放绘图资源
+            path.Dispose();
+            pen.Dispose();
+            SoliBrush.Dispose();
+            MainBrush.Dispose();
+            StrFormat.Dispose();
 
             this.pictureBox_Image.Image = image;//不拉伸，按实际尺寸显示
         }
