@@ -317,7 +317,7 @@ namespace CreateTextImage
                 // The longer side keeps the box size and the shorter one is scaled by the entered
                 // ratio. Example: box 165x165, entered 200 wide and 100 high, gives 100 / 200 *
                 // 165 = 82.5, cut to 82, so the preview is 165x82.
-                this.height = (int)((double)height / (double)width * this.height);
+                this.height = (int)((double)height / width * this.height);
 
             }else if(width==height)//宽等于高
             {
@@ -329,7 +329,7 @@ namespace CreateTextImage
                 this.width = pictureBox_SelColor.Width;
                 // Same rule for a tall picture: 100 wide and 200 high in a 165x165 box gives a
                 // preview width of 82 and a height of 165.
-                this.width = (int)((double)width / (double)height * this.width);
+                this.width = (int)((double)width / height * this.width);
             }
 
             DrawRectOrEll(this.IsRectangle, this.width, this.height, this.selectBackColor, text, this.selectFont, this.selectFontColor);
@@ -352,7 +352,7 @@ namespace CreateTextImage
             {
                 this.width = pictureBox_SelColor.Width;
                 this.height = pictureBox_SelColor.Height;
-                this.height = (int)((double)height / (double)width * this.height);
+                this.height = (int)((double)height / width * this.height);
 
             }
             else if (width == height)//宽等于高
@@ -364,7 +364,7 @@ namespace CreateTextImage
             {
                 this.height = pictureBox_SelColor.Height;
                 this.width = pictureBox_SelColor.Width;
-                this.width = (int)((double)width / (double)height * this.width);
+                this.width = (int)((double)width / height * this.width);
             }
 
             DrawRectOrEll(this.IsRectangle, this.width, this.height, this.selectBackColor, text, this.selectFont, this.selectFontColor);
