@@ -274,9 +274,8 @@ namespace CreateTextImage
         //KeyPress
         private void textBox_Width_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (char 8) are let through; setting Handled drops any other
-            // key.
-            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == (char)8))
+            // Only digits and backspace are let through; setting Handled drops any other key.
+            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == (char)Keys.Back))
             {
                 e.Handled = true;
             }
@@ -284,7 +283,7 @@ namespace CreateTextImage
         //KeyPress
         private void textBox_Height_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == (char)8))
+            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == (char)Keys.Back))
             {
                 e.Handled = true;
             }

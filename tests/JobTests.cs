@@ -262,7 +262,7 @@ public class JobTests
             foreach (string handler in new[] { "textBox_Width_KeyPress", "textBox_Height_KeyPress" })
             {
                 MethodInfo keyPress = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-                foreach (char key in new[] { '7', (char)8, 'a' })
+                foreach (char key in new[] { '7', (char)Keys.Back, 'a' })
                 {
                     var e = new KeyPressEventArgs(key);
                     keyPress.Invoke(form, new object[] { null, e });
