@@ -10,7 +10,7 @@ using Xunit;
 // One window system for all tests: they open forms one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class Form1Tests
 {
     static Form1 Open()
     {
